@@ -203,9 +203,9 @@ namespace DRAVOLIN.Dev.WELPressed
                 }
                 else
                 {
-                    // Application.Exit does not end this method, so the return keeps the lines
-                    // below from reading services that failed to load.
-                    Application.Exit();
+                    // Application.Exit would let DefaultForm_Load go on to ask for the paths, and
+                    // under Mono that message box keeps the program running, so it ends here.
+                    Environment.Exit(0);
                     return;
                 }
             }
