@@ -26,7 +26,7 @@ namespace DRAVOLIN.Dev.WELPressed.Tests
         {
             Run(NginxPath, "-s quit");
             Run(Path.Combine(StubsFolder, "taskkill"), "/f /im php-cgi.exe");
-            WaitUntil(delegate { return !File.Exists(NginxPidFile); });
+            WaitUntil(delegate { return !File.Exists(NginxPidFile) && !Process.FromProcessName("nginx").IsRunning && !Process.FromProcessName("php-cgi").IsRunning; });
         }
 
         [Fact]
