@@ -51,14 +51,14 @@ namespace DRAVOLIN.Dev.WELPressed.Tests
             return Find<Control>(name).Text;
         }
 
-        /// <summary>
-        /// Types into a text box and clicks a button as a user does, on the tab that holds them.
-        /// </summary>
         public void Type(string name, string text)
         {
             Find<TextBox>(name).Text = text;
         }
 
+        /// <summary>
+        /// Clicks a button as a user does, on the tab that holds it.
+        /// </summary>
         public void Click(string name)
         {
             Button button = Find<Button>(name);
