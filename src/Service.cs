@@ -74,11 +74,7 @@ namespace DRAVOLIN.Dev.WELPressed
                 _ReloadExecutablePath = value;
             }
         }
-        /// <summary>
-        /// Stays null unless set or deserialized, and IsRunning and MemoryUsage then throw when
-        /// they loop over it.
-        /// </summary>
-        private List<Process> _Processes;
+        private List<Process> _Processes = new List<Process>();
         public List<Process> Processes
         {
             get { return _Processes; }
@@ -89,9 +85,8 @@ namespace DRAVOLIN.Dev.WELPressed
         {
             get
             {
-                // With no processes listed this returns true, so Start does nothing and Stop and
-                // Reload act as if the service runs. If any one listed process is missing, the
-                // whole service counts as stopped.
+                // With no processes listed the service counts as stopped. If any one listed
+                // process is missing, the whole service counts as stopped.
                 foreach (Process p in Processes)
                 {
                     if (!p.IsRunning)
@@ -99,7 +94,7 @@ namespace DRAVOLIN.Dev.WELPressed
                         return false;
                     }
                 }
-                return true;
+                return Processes.Count > 0;
             }
         }
         [XmlIgnore()]
@@ -176,10 +171,12 @@ namespace DRAVOLIN.Dev.WELPressed
             startInfo.WindowStyle = ProcessWindowStyle.Hidden;
             // Process.Start can return null when no new process is created, hence the null check
             // before waiting.
-            System.Diagnostics.Process started = System.Diagnostics.Process.Start(startInfo);
-            if (waitForExit && started != null)
+            using (System.Diagnostics.Process started = System.Diagnostics.Process.Start(startInfo))
             {
-                started.WaitForExit();
+                if (waitForExit && started != null)
+                {
+                    started.WaitForExit();
+                }
             }
         }
 

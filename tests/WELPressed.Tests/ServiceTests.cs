@@ -151,6 +151,9 @@ namespace DRAVOLIN.Dev.WELPressed.Tests
         [Fact]
         public void ServiceRunsOnlyWhileEveryListedProcessRuns()
         {
+            // A new service lists no process yet and counts as stopped.
+            Assert.False(new Service().IsRunning);
+
             Service service = new Service();
             service.Processes = new System.Collections.Generic.List<Process>() { Process.FromProcessName(System.Diagnostics.Process.GetCurrentProcess().ProcessName) };
             Assert.True(service.IsRunning);
