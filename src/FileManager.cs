@@ -47,12 +47,19 @@ namespace DRAVOLIN.Dev.WELPressed
                     // entities that a file refers to.
                     reader.XmlResolver = null;
                     // CanDeserialize checks only the root element, so files with a matching root
-                    // are listed even if their contents would fail to load later.
-                    if (ser.CanDeserialize(reader))
+                    // are listed even if their contents would fail to load later. A file with no
+                    // root element at all is not listed.
+                    try
                     {
-                        // The listed name comes from the file name, not the ServiceName element
-                        // inside it, and GetService looks the file up by that same name.
-                        nameList.Add(Path.GetFileNameWithoutExtension(file));
+                        if (ser.CanDeserialize(reader))
+                        {
+                            // The listed name comes from the file name, not the ServiceName element
+                            // inside it, and GetService looks the file up by that same name.
+                            nameList.Add(Path.GetFileNameWithoutExtension(file));
+                        }
+                    }
+                    catch (XmlException)
+                    {
                     }
                 }
             }
