@@ -48,9 +48,15 @@ namespace DRAVOLIN.Dev.WELPressed
         {
             foreach (System.Diagnostics.Process proc in System.Diagnostics.Process.GetProcessesByName(Name))
             {
-                // Kill can throw if a process has already exited or cannot be ended, and any
-                // remaining processes are then skipped.
-                proc.Kill();
+                // A process that has exited since the snapshot is skipped, and the rest are still
+                // ended. Kill still throws for a process that cannot be ended.
+                try
+                {
+                    proc.Kill();
+                }
+                catch (System.InvalidOperationException)
+                {
+                }
             }
         }
         public static Process FromProcessName(string processName)
