@@ -189,11 +189,13 @@ namespace DRAVOLIN.Dev.WELPressed.Tests
         private static bool WaitUntil(Func<bool> condition)
         {
             DateTime end = DateTime.Now.AddSeconds(8);
-            while (!condition() && DateTime.Now < end)
+            bool met = condition();
+            while (!met && DateTime.Now < end)
             {
                 System.Threading.Thread.Sleep(100);
+                met = condition();
             }
-            return condition();
+            return met;
         }
 
         private static string FindStubsFolder()
