@@ -67,15 +67,13 @@ namespace DRAVOLIN.Dev.WELPressed
         }
         public static Service GetService(string serviceName)
         {
-            Service retService = null;
             string filePath = Path.Combine(ApplicationDataFolder, serviceName + ".xml");
             XmlSerializer ser = new XmlSerializer(typeof(Service));
             using (XmlTextReader reader = new XmlTextReader(filePath))
             {
                 reader.XmlResolver = null;
-                retService = (Service)ser.Deserialize(reader);
+                return (Service)ser.Deserialize(reader);
             }
-            return retService;
         }
 
     }
